@@ -1,0 +1,25 @@
+using System;
+using System.Windows.Forms;
+
+namespace TestShow
+{
+	/// <summary>
+	/// Summary description for Program.
+	/// </summary>
+	static class Program
+	{
+		/// <summary>
+		/// The main entry point for the application.
+		/// </summary>
+		[STAThread]
+		static void Main()
+		{
+			// Both calls must run before any window is created.
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			MainWindow mn;
+			mn= new MainWindow();
+			Application.Run(mn);
+		}
+	}
+}
