@@ -41,6 +41,12 @@ namespace TestShow
             this.lblStr11 = new System.Windows.Forms.Label();
             this.lblStr12 = new System.Windows.Forms.Label();
             this.lblStr13 = new System.Windows.Forms.Label();
+            this.btnP1 = new System.Windows.Forms.Button();
+            this.btnV1 = new System.Windows.Forms.Button();
+            this.btnP2 = new System.Windows.Forms.Button();
+            this.btnV2 = new System.Windows.Forms.Button();
+            this.btnP3 = new System.Windows.Forms.Button();
+            this.btnV3 = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.pic1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picTalk)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picMute)).BeginInit();
@@ -340,6 +346,84 @@ namespace TestShow
             this.lblStr13.TabIndex = 45;
             this.lblStr13.Text = "label3";
             // 
+            // btnP1
+            // 
+            this.btnP1.BackColor = System.Drawing.Color.FromArgb(192, 255, 255);
+            this.btnP1.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.btnP1.ForeColor = System.Drawing.Color.Black;
+            this.btnP1.Location = new System.Drawing.Point(611, 305);
+            this.btnP1.Name = "btnP1";
+            this.btnP1.Size = new System.Drawing.Size(110, 32);
+            this.btnP1.TabIndex = 46;
+            this.btnP1.Text = "Рисунок";
+            this.btnP1.UseVisualStyleBackColor = false;
+            this.btnP1.Click += new System.EventHandler(this.btnP1_Click);
+            // 
+            // btnV1
+            // 
+            this.btnV1.BackColor = System.Drawing.Color.FromArgb(192, 255, 255);
+            this.btnV1.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.btnV1.ForeColor = System.Drawing.Color.Black;
+            this.btnV1.Location = new System.Drawing.Point(731, 305);
+            this.btnV1.Name = "btnV1";
+            this.btnV1.Size = new System.Drawing.Size(110, 32);
+            this.btnV1.TabIndex = 47;
+            this.btnV1.Text = "Видео";
+            this.btnV1.UseVisualStyleBackColor = false;
+            this.btnV1.Click += new System.EventHandler(this.btnV1_Click);
+            // 
+            // btnP2
+            // 
+            this.btnP2.BackColor = System.Drawing.Color.FromArgb(192, 255, 255);
+            this.btnP2.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.btnP2.ForeColor = System.Drawing.Color.Black;
+            this.btnP2.Location = new System.Drawing.Point(611, 450);
+            this.btnP2.Name = "btnP2";
+            this.btnP2.Size = new System.Drawing.Size(110, 32);
+            this.btnP2.TabIndex = 48;
+            this.btnP2.Text = "Рисунок";
+            this.btnP2.UseVisualStyleBackColor = false;
+            this.btnP2.Click += new System.EventHandler(this.btnP2_Click);
+            // 
+            // btnV2
+            // 
+            this.btnV2.BackColor = System.Drawing.Color.FromArgb(192, 255, 255);
+            this.btnV2.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.btnV2.ForeColor = System.Drawing.Color.Black;
+            this.btnV2.Location = new System.Drawing.Point(731, 450);
+            this.btnV2.Name = "btnV2";
+            this.btnV2.Size = new System.Drawing.Size(110, 32);
+            this.btnV2.TabIndex = 49;
+            this.btnV2.Text = "Видео";
+            this.btnV2.UseVisualStyleBackColor = false;
+            this.btnV2.Click += new System.EventHandler(this.btnV2_Click);
+            // 
+            // btnP3
+            // 
+            this.btnP3.BackColor = System.Drawing.Color.FromArgb(192, 255, 255);
+            this.btnP3.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.btnP3.ForeColor = System.Drawing.Color.Black;
+            this.btnP3.Location = new System.Drawing.Point(611, 595);
+            this.btnP3.Name = "btnP3";
+            this.btnP3.Size = new System.Drawing.Size(110, 32);
+            this.btnP3.TabIndex = 50;
+            this.btnP3.Text = "Рисунок";
+            this.btnP3.UseVisualStyleBackColor = false;
+            this.btnP3.Click += new System.EventHandler(this.btnP3_Click);
+            // 
+            // btnV3
+            // 
+            this.btnV3.BackColor = System.Drawing.Color.FromArgb(192, 255, 255);
+            this.btnV3.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.btnV3.ForeColor = System.Drawing.Color.Black;
+            this.btnV3.Location = new System.Drawing.Point(731, 595);
+            this.btnV3.Name = "btnV3";
+            this.btnV3.Size = new System.Drawing.Size(110, 32);
+            this.btnV3.TabIndex = 51;
+            this.btnV3.Text = "Видео";
+            this.btnV3.UseVisualStyleBackColor = false;
+            this.btnV3.Click += new System.EventHandler(this.btnV3_Click);
+            // 
             // Test
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(120F, 120F);
@@ -349,6 +433,12 @@ namespace TestShow
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(1081, 836);
             this.ControlBox = false;
+            this.Controls.Add(this.btnV3);
+            this.Controls.Add(this.btnP3);
+            this.Controls.Add(this.btnV2);
+            this.Controls.Add(this.btnP2);
+            this.Controls.Add(this.btnV1);
+            this.Controls.Add(this.btnP1);
             this.Controls.Add(this.lblStr13);
             this.Controls.Add(this.lblStr12);
             this.Controls.Add(this.lblStr11);
@@ -416,5 +506,11 @@ namespace TestShow
         private System.Windows.Forms.Label lblStr11;
         private System.Windows.Forms.Label lblStr12;
         private System.Windows.Forms.Label lblStr13;
+        private System.Windows.Forms.Button btnP1;
+        private System.Windows.Forms.Button btnV1;
+        private System.Windows.Forms.Button btnP2;
+        private System.Windows.Forms.Button btnV2;
+        private System.Windows.Forms.Button btnP3;
+        private System.Windows.Forms.Button btnV3;
     }
 }
