@@ -113,7 +113,7 @@ namespace TestShow
 					return;
 				fltr=TestList.tkpTest.fileName.Substring(0,indd)+"\\"+di.Name+"\\"+picFileName;
 				// A Bitmap built from a path keeps that file open while the image lives.
-				Bitmap mp=new Bitmap(fltr);
+				Bitmap mp=new Bitmap(fltr.Replace('\\',Path.DirectorySeparatorChar));
 				pictureBox1.Image=(Image)mp;
 			}
 			catch

@@ -61,7 +61,7 @@ namespace TestShow
             flUnlock = true;
         }
         /// <summary>
-        /// Test_Activated replaces this value from MainWindow.MaxQuestion.
+        /// Test_Shown replaces this value from MainWindow.MaxQuestion.
         /// </summary>
         public void SetMaxQuestion(int Max) { maxQuestionNumber = Max; }
 
@@ -535,18 +535,17 @@ namespace TestShow
         private void button1_Click(object sender, EventArgs e)
         { Hide(); MainWindow.StartList(); }
 
-        private void Test_Shown(object sender, EventArgs e)
+        private void Test_Activated(object sender, EventArgs e)
         {}
 
-        private void Test_Activated(object sender, EventArgs e)
+        private void Test_Shown(object sender, EventArgs e)
         {
             lblTestName.Text = tr.testHeader;
             // This overrides any value set through SetMaxQuestion.
             maxQuestionNumber = MainWindow.MaxQuestion;
             curQuestion = -1;
-            // Activated fires every time the form regains focus, including after the picture and
-            // video dialogs close. Each activation resets every answer to -1 and restarts at
-            // question 1. tq must hold at least maxQuestionNumber + 1 entries.
+            // Shown fires once, so closing the picture and video dialogs keeps the question and
+            // answers. tq must hold at least maxQuestionNumber + 1 entries.
             for (int i = 0; i <= maxQuestionNumber; i++)
                 tr.tq[i].UserAnswer = -1;
 
@@ -608,7 +607,7 @@ namespace TestShow
 
                     string s = TestList.tkpTest.fileName.Substring(0, n1) + "\\" + di.Name + "\\" + BigPic;
 
-                    Bitmap newImg = new Bitmap(s);
+                    Bitmap newImg = new Bitmap(s.Replace('\\', System.IO.Path.DirectorySeparatorChar));
                     
                     pic1.Image = newImg;
                 }
@@ -625,7 +624,7 @@ namespace TestShow
                 {
                     string s = System.Environment.CurrentDirectory + "\\pic\\ProfTall.jpg";
 
-                    Bitmap newImg = new Bitmap(s);
+                    Bitmap newImg = new Bitmap(s.Replace('\\', System.IO.Path.DirectorySeparatorChar));
 
                     pic1.Image = newImg;
                 }
