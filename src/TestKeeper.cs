@@ -76,6 +76,7 @@ namespace TestShow
 			swWriter.WriteLine(testFormat);						// Запись формата
 			swWriter.WriteLine(testHeader);						// Запись заголовка
 			swWriter.WriteLine(answerFolder);
+			swWriter.WriteLine(Test.BigPic);					// Запись картинки формата 1.1
 
 			// The bound is inclusive. MaxQuestionNumber is the last index, and tq[0] to
 			// tq[MaxQuestionNumber] must be non-null.
@@ -86,11 +87,18 @@ namespace TestShow
 				swWriter.WriteLine(tq[i].Help);					// Запись текста помощи
 				swWriter.WriteLine(tq[i].RightAnswer.ToString());					// Запись верного ответа
 				swWriter.WriteLine(tq[i].DontKnowAnswer.ToString());				// Запись ответа на Незнаю
+				swWriter.WriteLine(tq[i].Picture);
+				swWriter.WriteLine(tq[i].Video);
+				swWriter.WriteLine(tq[i].strPic);
+				swWriter.WriteLine(tq[i].strVid);
 
-				// Only answer text is written. Writing stops at the first null or empty answer.
+				// Each answer is written as text, picture file and video file. Writing stops at the
+				// first null or empty answer.
 				for (int k=0;k<TestQuestion.MaxAnswer && tq[i].AnswerArray[k,0]!=String.Empty && tq[i].AnswerArray[k,0]!=null; k++)
 				{										// Запись ответов на вопрос
 					swWriter.WriteLine(tq[i].AnswerArray[k,0]);
+					swWriter.WriteLine(tq[i].AnswerArray[k,1]);
+					swWriter.WriteLine(tq[i].AnswerArray[k,2]);
 				}
 			}
 			swWriter.WriteLine(EndOfFile);						// Запись конца файла
