@@ -20,15 +20,16 @@ namespace TestShow
 		}
 
 		/// <summary>
-		/// Reads from the start of Buffer and clears the rest, so nothing of a longer earlier file
-		/// remains.
+		/// Reads from the start of Buffer and fills the rest with line ends, so nothing of a longer
+		/// earlier file remains and a last line without its line end still ends there.
 		/// </summary>
 		public void ReadBuffer()
 		{
 			byte[] file = File.ReadAllBytes(tkpTest.fileName);
 			int length = Math.Min(file.Length, Buffer.Length);
 			Array.Copy(file, Buffer, length);
-			Array.Clear(Buffer, length, Buffer.Length - length);
+			for (int i = length; i < Buffer.Length; i++)
+				Buffer[i] = (byte)'\n';
 		}
 	}
 }
