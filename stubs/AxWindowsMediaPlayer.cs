@@ -8,14 +8,12 @@ namespace AxWMPLib
 {
 	public class AxWindowsMediaPlayer : Label, ISupportInitialize
 	{
-		private string url;
-
 		public AxHost.State OcxState { get; set; }
 
 		public string URL
 		{
-			get { return url; }
-			set { url = value; Text = value; }
+			get { return Text; }
+			set { Text = value; }
 		}
 
 		public void BeginInit() { }
