@@ -178,9 +178,12 @@ namespace TestShow
 
 
                 // Перебираем варианты ответов и расширяем каждый до 2-х строк
-
+                // A missing answer keeps its labels empty and its radio button hidden.
+                lblStr11.Text = lblStr12.Text = lblStr13.Text = "";
+                lblStr1.Visible = lblStr2.Visible = lblStr3.Visible = false;
                 for (int i = 0; i < 3; i++)
                 {
+                    rbtnArray[i].Visible = tr.tq[curQuestion].AnswerArray[i, 0] != null;
                     if (tr.tq[curQuestion].AnswerArray[i, 0] != null)
                         // Работаем с ответом, если его не пустая строка
                     {
@@ -381,9 +384,11 @@ namespace TestShow
             
 
             // Перебираем варианты ответов и расширяем каждый до 2-х строк
-
+            lblStr11.Text = lblStr12.Text = lblStr13.Text = "";
+            lblStr1.Visible = lblStr2.Visible = lblStr3.Visible = false;
             for (int i = 0; i < 3; i++)
             {
+                rbtnArray[i].Visible = tr.tq[curQuestion].AnswerArray[i, 0] != null;
                 if (tr.tq[curQuestion].AnswerArray[i, 0] != null)
                 // Работаем с ответом, если его не пустая строка
                 {

@@ -89,7 +89,7 @@ namespace TestShow.Tests
 		[Fact]
 		public void BackDoesNothingAtTheFirstQuestionAndKeepsTheChoiceMadeOnTheLeftOne()
 		{
-			Start("т.tst", Tst("Т", Q("Первый", 0, 2, "", "а||", "б||", "в||"), Q("Второй", 0, 2, "", "г||", "д||", "е||")));
+			Start("т.tst", Tst("Т", Q("Первый", 0, 2, "", "а||", "б||"), Q("Второй", 0, 2, "", "г||", "д||", "е||")));
 			Test test = Choose(0);
 			Button back = Get<Button>(test, "btnBack");
 			back.PerformClick();
@@ -101,6 +101,8 @@ namespace TestShow.Tests
 			back.PerformClick();
 			Assert.Equal("Первый", Text(test, "lblQuest1"));
 			Assert.Equal(1, test.tr.tq[1].UserAnswer);
+			Assert.Equal("", Text(test, "lblStr13"));
+			Assert.False(Get<RadioButton>(test, "rbtnC").Visible);
 		}
 
 		[Fact]
@@ -121,7 +123,7 @@ namespace TestShow.Tests
 			string one = "Тридцать пять знаков ровно, вот так";
 			string longAnswer = "Ответ в две строки, длиннее тридцати знаков";
 			string thirty = "Ответ ровно в тридцать знаков.";
-			Start("т.tst", Tst("Т", Q(three, 0, 2, "", longAnswer + "||", thirty + "||", "в||"), Q(one, 0, 2, "", "г||", "д||", "е||")));
+			Start("т.tst", Tst("Т", Q(three, 0, 2, "", longAnswer + "||", thirty + "||", "в||"), Q(one, 0, 2, "", "г||", "д||")));
 			Test test = Choose(0);
 			Assert.Equal(new[] { "Вопрос номер один на три", " строки: раз два три четыре", " пять шесть семь восемь" },
 				new[] { "lblQuest1", "lablQuest2", "lablQuest3" }.Select(l => Text(test, l)));
@@ -132,6 +134,8 @@ namespace TestShow.Tests
 
 			Answer(test, 0);
 			Assert.Equal(new[] { one, "", "" }, new[] { "lblQuest1", "lablQuest2", "lablQuest3" }.Select(l => Text(test, l)));
+			Assert.Equal(new[] { "г", "д", "" }, new[] { "lblStr11", "lblStr12", "lblStr13" }.Select(l => Text(test, l)));
+			Assert.False(Get<RadioButton>(test, "rbtnC").Visible);
 		}
 	}
 }
