@@ -21,8 +21,12 @@ namespace TestShow
 		protected override void Dispose(bool disposing)
 		{
 			if( disposing )
+			{
 				if (components != null) 
 					components.Dispose();
+				if (pictureBox1.Image != null)
+					pictureBox1.Image.Dispose();
+			}
 			
 			base.Dispose( disposing );
 		}

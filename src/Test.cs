@@ -563,30 +563,30 @@ namespace TestShow
         }
 
         private void btnP1_Click(object sender, EventArgs e)
-        { AddImage obj1 = new AddImage(0); obj1.ShowDialog(); }
+        { using (AddImage obj1 = new AddImage(0)) obj1.ShowDialog(); }
         private void btnP2_Click(object sender, EventArgs e)
-        { AddImage obj2 = new AddImage(1); obj2.ShowDialog(); }
+        { using (AddImage obj2 = new AddImage(1)) obj2.ShowDialog(); }
         private void btnP3_Click(object sender, EventArgs e)
-        { AddImage obj3 = new AddImage(2); obj3.ShowDialog(); }
+        { using (AddImage obj3 = new AddImage(2)) obj3.ShowDialog(); }
         private void btnP4_Click(object sender, EventArgs e)
-        { AddImage obj4 = new AddImage(3); obj4.ShowDialog(); }
+        { using (AddImage obj4 = new AddImage(3)) obj4.ShowDialog(); }
         private void btnP5_Click(object sender, EventArgs e)
-        { AddImage obj5 = new AddImage(4); obj5.ShowDialog(); }
+        { using (AddImage obj5 = new AddImage(4)) obj5.ShowDialog(); }
         private void btnP6_Click(object sender, EventArgs e)
-        { AddImage obj6 = new AddImage(5); obj6.ShowDialog(); }
+        { using (AddImage obj6 = new AddImage(5)) obj6.ShowDialog(); }
 
         private void btnV1_Click(object sender, EventArgs e)
-        { AddVideo ofrmAv = new AddVideo(0); ofrmAv.ShowDialog(); }
+        { using (AddVideo ofrmAv = new AddVideo(0)) ofrmAv.ShowDialog(); }
         private void btnV2_Click(object sender, EventArgs e)
-        { AddVideo ofrmAv = new AddVideo(1); ofrmAv.ShowDialog(); }
+        { using (AddVideo ofrmAv = new AddVideo(1)) ofrmAv.ShowDialog(); }
         private void btnV3_Click(object sender, EventArgs e)
-        { AddVideo ofrmAv = new AddVideo(2); ofrmAv.ShowDialog(); }
+        { using (AddVideo ofrmAv = new AddVideo(2)) ofrmAv.ShowDialog(); }
         private void btnV4_Click(object sender, EventArgs e)
-        { AddVideo ofrmAv = new AddVideo(3); ofrmAv.ShowDialog(); }
+        { using (AddVideo ofrmAv = new AddVideo(3)) ofrmAv.ShowDialog(); }
         private void btnV5_Click(object sender, EventArgs e)
-        { AddVideo ofrmAv = new AddVideo(4); ofrmAv.ShowDialog(); }
+        { using (AddVideo ofrmAv = new AddVideo(4)) ofrmAv.ShowDialog(); }
         private void btnV6_Click(object sender, EventArgs e)
-        { AddVideo ofrmAv = new AddVideo(5); ofrmAv.ShowDialog(); }
+        { using (AddVideo ofrmAv = new AddVideo(5)) ofrmAv.ShowDialog(); }
 
         private void ShowImage()
         {
@@ -614,6 +614,7 @@ namespace TestShow
 
                     Bitmap newImg = new Bitmap(s.Replace('\\', System.IO.Path.DirectorySeparatorChar));
                     
+                    if (pic1.Image != null) pic1.Image.Dispose();
                     pic1.Image = newImg;
                 }
 
@@ -631,6 +632,7 @@ namespace TestShow
 
                     Bitmap newImg = new Bitmap(s.Replace('\\', System.IO.Path.DirectorySeparatorChar));
 
+                    if (pic1.Image != null) pic1.Image.Dispose();
                     pic1.Image = newImg;
                 }
                 catch { }

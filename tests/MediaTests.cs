@@ -17,20 +17,20 @@ namespace TestShow.Tests
 			return Choose(0);
 		}
 
-		/// <summary>Clicks the button and closes the dialog that its handler shows modally.</summary>
-		private static T DialogOf<T>(Test test, string button) where T : Form
+		/// <summary>Clicks the button, reads the dialog that its handler shows modally and closes it.</summary>
+		private static object DialogOf<T>(Test test, string button, System.Func<T, object> read) where T : Form
 		{
-			T dialog = null;
+			object value = null;
 			Timer timer = new Timer { Interval = 50 };
 			timer.Tick += delegate
 			{
-				dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
-				if (dialog != null) { timer.Stop(); dialog.Close(); }
+				T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+				if (dialog != null) { timer.Stop(); value = read(dialog); dialog.Close(); }
 			};
 			timer.Start();
 			Get<Button>(test, button).PerformClick();
 			timer.Dispose();
-			return dialog;
+			return value;
 		}
 
 		[Fact]
@@ -46,9 +46,8 @@ namespace TestShow.Tests
 		public void AnAnswersButtonsShowItsPictureAndHandItsVideoToThePlayer()
 		{
 			Test test = OpenTestWithMedia();
-			Assert.Equal(new Size(12, 8), Get<PictureBox>(DialogOf<AddImage>(test, "btnP1"), "pictureBox1").Image.Size);
-			AxWMPLib.AxWindowsMediaPlayer player = Get<AxWMPLib.AxWindowsMediaPlayer>(DialogOf<AddVideo>(test, "btnV2"), "pl1");
-			Assert.Equal(Dir + "\\Tests\\т\\v.avi", player.URL);
+			Assert.Equal(new Size(12, 8), DialogOf<AddImage>(test, "btnP1", d => Get<PictureBox>(d, "pictureBox1").Image.Size));
+			Assert.Equal(Dir + "\\Tests\\т\\v.avi", DialogOf<AddVideo>(test, "btnV2", d => Get<AxWMPLib.AxWindowsMediaPlayer>(d, "pl1").URL));
 			Assert.Equal("С картинкой", Text(test, "lblQuest1"));
 		}
 	}
