@@ -35,8 +35,8 @@ namespace TestShow
             this.lblStr2 = new System.Windows.Forms.Label();
             this.lblStr3 = new System.Windows.Forms.Label();
             this.lblQuest1 = new System.Windows.Forms.Label();
-            this.lablQuest2 = new System.Windows.Forms.Label();
-            this.lablQuest3 = new System.Windows.Forms.Label();
+            this.lblQuest2 = new System.Windows.Forms.Label();
+            this.lblQuest3 = new System.Windows.Forms.Label();
             this.rbtnA = new System.Windows.Forms.RadioButton();
             this.lblStr11 = new System.Windows.Forms.Label();
             this.lblStr12 = new System.Windows.Forms.Label();
@@ -272,27 +272,27 @@ namespace TestShow
             this.lblQuest1.TabIndex = 39;
             this.lblQuest1.Text = "label3";
             // 
-            // lablQuest2
+            // lblQuest2
             // 
-            this.lablQuest2.AutoSize = true;
-            this.lablQuest2.BackColor = System.Drawing.Color.Transparent;
-            this.lablQuest2.Font = new System.Drawing.Font("Times New Roman", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lablQuest2.Location = new System.Drawing.Point(12, 279);
-            this.lablQuest2.Name = "lablQuest2";
-            this.lablQuest2.Size = new System.Drawing.Size(85, 34);
-            this.lablQuest2.TabIndex = 40;
-            this.lablQuest2.Text = "label3";
+            this.lblQuest2.AutoSize = true;
+            this.lblQuest2.BackColor = System.Drawing.Color.Transparent;
+            this.lblQuest2.Font = new System.Drawing.Font("Times New Roman", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblQuest2.Location = new System.Drawing.Point(12, 279);
+            this.lblQuest2.Name = "lblQuest2";
+            this.lblQuest2.Size = new System.Drawing.Size(85, 34);
+            this.lblQuest2.TabIndex = 40;
+            this.lblQuest2.Text = "label3";
             // 
-            // lablQuest3
+            // lblQuest3
             // 
-            this.lablQuest3.AutoSize = true;
-            this.lablQuest3.BackColor = System.Drawing.Color.Transparent;
-            this.lablQuest3.Font = new System.Drawing.Font("Times New Roman", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lablQuest3.Location = new System.Drawing.Point(12, 326);
-            this.lablQuest3.Name = "lablQuest3";
-            this.lablQuest3.Size = new System.Drawing.Size(85, 34);
-            this.lablQuest3.TabIndex = 41;
-            this.lablQuest3.Text = "label3";
+            this.lblQuest3.AutoSize = true;
+            this.lblQuest3.BackColor = System.Drawing.Color.Transparent;
+            this.lblQuest3.Font = new System.Drawing.Font("Times New Roman", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblQuest3.Location = new System.Drawing.Point(12, 326);
+            this.lblQuest3.Name = "lblQuest3";
+            this.lblQuest3.Size = new System.Drawing.Size(85, 34);
+            this.lblQuest3.TabIndex = 41;
+            this.lblQuest3.Text = "label3";
             // 
             // rbtnA
             // 
@@ -443,8 +443,8 @@ namespace TestShow
             this.Controls.Add(this.lblStr12);
             this.Controls.Add(this.lblStr11);
             this.Controls.Add(this.rbtnA);
-            this.Controls.Add(this.lablQuest3);
-            this.Controls.Add(this.lablQuest2);
+            this.Controls.Add(this.lblQuest3);
+            this.Controls.Add(this.lblQuest2);
             this.Controls.Add(this.lblQuest1);
             this.Controls.Add(this.lblStr3);
             this.Controls.Add(this.lblStr2);
@@ -500,8 +500,8 @@ namespace TestShow
         private System.Windows.Forms.Label lblStr2;
         private System.Windows.Forms.Label lblStr3;
         private System.Windows.Forms.Label lblQuest1;
-        private System.Windows.Forms.Label lablQuest2;
-        private System.Windows.Forms.Label lablQuest3;
+        private System.Windows.Forms.Label lblQuest2;
+        private System.Windows.Forms.Label lblQuest3;
         private System.Windows.Forms.RadioButton rbtnA;
         private System.Windows.Forms.Label lblStr11;
         private System.Windows.Forms.Label lblStr12;

@@ -164,7 +164,7 @@ namespace TestShow
                     { s2 = s1; s3 = ""; s4 = ""; }
                 }
                 // ------------
-                lblQuest1.Text = s2; lablQuest2.Text = s3; lablQuest3.Text = s4;
+                lblQuest1.Text = s2; lblQuest2.Text = s3; lblQuest3.Text = s4;
 
 
                 for (int i = 0; i < 3; i++)
@@ -370,7 +370,7 @@ namespace TestShow
                 { s2 = s1; s3 = ""; s4 = ""; }
             }
             // ------------
-            lblQuest1.Text = s2; lablQuest2.Text = s3; lablQuest3.Text = s4;
+            lblQuest1.Text = s2; lblQuest2.Text = s3; lblQuest3.Text = s4;
             
             // Сбросим флаги выбора
             for (int i = 0; i < 3; i++)

@@ -126,14 +126,14 @@ namespace TestShow.Tests
 			Start("т.tst", Tst("Т", Q(three, 0, 2, "", longAnswer + "||", thirty + "||", "в||"), Q(one, 0, 2, "", "г||", "д||")));
 			Test test = Choose(0);
 			Assert.Equal(new[] { "Вопрос номер один на три", " строки: раз два три четыре", " пять шесть семь восемь" },
-				new[] { "lblQuest1", "lablQuest2", "lablQuest3" }.Select(l => Text(test, l)));
+				new[] { "lblQuest1", "lblQuest2", "lblQuest3" }.Select(l => Text(test, l)));
 			Assert.Equal(new[] { "Ответ в две строки, длиннее", " тридцати знаков", thirty, "" },
 				new[] { "lblStr11", "lblStr1", "lblStr12", "lblStr2" }.Select(l => Text(test, l)));
 			Assert.True(Get<Label>(test, "lblStr1").Visible);
 			Assert.False(Get<Label>(test, "lblStr2").Visible);
 
 			Answer(test, 0);
-			Assert.Equal(new[] { one, "", "" }, new[] { "lblQuest1", "lablQuest2", "lablQuest3" }.Select(l => Text(test, l)));
+			Assert.Equal(new[] { one, "", "" }, new[] { "lblQuest1", "lblQuest2", "lblQuest3" }.Select(l => Text(test, l)));
 			Assert.Equal(new[] { "г", "д", "" }, new[] { "lblStr11", "lblStr12", "lblStr13" }.Select(l => Text(test, l)));
 			Assert.False(Get<RadioButton>(test, "rbtnC").Visible);
 		}
