@@ -44,7 +44,7 @@ namespace TestShow
             InitializeComponent();       
             this.tr = tr;
             curQuestion = -1;
-            rbtnArray = new RadioButton[3];
+            rbtnArray = new RadioButton[TestQuestion.MaxAnswer];
             rbtnArray[0] = rbtnA;
             rbtnArray[1] = rbtnB;
             rbtnArray[2] = rbtnC;
@@ -72,7 +72,7 @@ namespace TestShow
             InitializeComponent();
             this.curQuestion = curQuestion;
 
-            rbtnArray = new RadioButton[3];
+            rbtnArray = new RadioButton[TestQuestion.MaxAnswer];
             rbtnArray[0] = rbtnA;
             rbtnArray[1] = rbtnB;
             rbtnArray[2] = rbtnC;
@@ -94,14 +94,14 @@ namespace TestShow
                 // 1. Убедимся, что уже выбран вариант ответа, иначе - не листаемся
                 flagTest = false;
 
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < TestQuestion.MaxAnswer; i++)
                     if (rbtnArray[i].Checked) flagTest = true;
 
                 if (!flagTest) return;
             }
 
             if (curQuestion != -1)
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < TestQuestion.MaxAnswer; i++)
                     if (rbtnArray[i].Checked) tr.tq[curQuestion].UserAnswer = i;
 
 
@@ -112,7 +112,7 @@ namespace TestShow
                 
                 // 2. Сначала запишем текущий вопрос в tr.tq[curQuestion].UserAnswer
                 if (curQuestion != -1)
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < TestQuestion.MaxAnswer; i++)
                     if (rbtnArray[i].Checked) tr.tq[curQuestion].UserAnswer = i;
 
 
@@ -167,7 +167,7 @@ namespace TestShow
                 lblQuest1.Text = s2; lblQuest2.Text = s3; lblQuest3.Text = s4;
 
 
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < TestQuestion.MaxAnswer; i++)
                 {
                     // Clearing a checked radio button fires its CheckedChanged. The flag makes the
                     // handlers skip NextQuestion, so moving to a new question plays no sound.
@@ -181,7 +181,7 @@ namespace TestShow
                 // A missing answer keeps its labels empty and its radio button hidden.
                 lblStr11.Text = lblStr12.Text = lblStr13.Text = "";
                 lblStr1.Visible = lblStr2.Visible = lblStr3.Visible = false;
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < TestQuestion.MaxAnswer; i++)
                 {
                     rbtnArray[i].Visible = tr.tq[curQuestion].AnswerArray[i, 0] != null;
                     if (tr.tq[curQuestion].AnswerArray[i, 0] != null)
@@ -326,7 +326,7 @@ namespace TestShow
             if (curQuestion == 0)
                 return;
             // сохраняем ответ 
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < TestQuestion.MaxAnswer; i++)
                 if (rbtnArray[i].Checked) tr.tq[curQuestion].UserAnswer = i;
 
             curQuestion--;
@@ -373,7 +373,7 @@ namespace TestShow
             lblQuest1.Text = s2; lblQuest2.Text = s3; lblQuest3.Text = s4;
             
             // Сбросим флаги выбора
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < TestQuestion.MaxAnswer; i++)
             {
                 // The earlier answer stays in tq but is not re-checked, so the question returns
                 // with no choice selected.
@@ -386,7 +386,7 @@ namespace TestShow
             // Перебираем варианты ответов и расширяем каждый до 2-х строк
             lblStr11.Text = lblStr12.Text = lblStr13.Text = "";
             lblStr1.Visible = lblStr2.Visible = lblStr3.Visible = false;
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < TestQuestion.MaxAnswer; i++)
             {
                 rbtnArray[i].Visible = tr.tq[curQuestion].AnswerArray[i, 0] != null;
                 if (tr.tq[curQuestion].AnswerArray[i, 0] != null)
@@ -518,7 +518,7 @@ namespace TestShow
             {
                 if (curQuestion != -1)
                 {
-                    for (int i = 0; i < 3; i++)
+                    for (int i = 0; i < TestQuestion.MaxAnswer; i++)
                         if (rbtnArray[i].Checked) tr.tq[curQuestion].UserAnswer = i;
 
                     // A right answer waits 4000 ms on tm3 before ShowNext. A wrong one stays on
