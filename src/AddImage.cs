@@ -118,7 +118,7 @@ namespace TestShow
 				fltr=TestList.tkpTest.fileName.Substring(0,indd)+"\\"+di.Name+"\\"+picFileName;
 				// A Bitmap built from a path keeps that file open while the image lives.
 				Bitmap mp=new Bitmap(fltr.Replace('\\',Path.DirectorySeparatorChar));
-				pictureBox1.Image=(Image)mp;
+				pictureBox1.Image=mp;
 			}
 			catch
 			{}

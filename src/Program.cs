@@ -17,9 +17,7 @@ namespace TestShow
 			// Both calls must run before any window is created.
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
-			MainWindow mn;
-			mn= new MainWindow();
-			Application.Run(mn);
+			Application.Run(new MainWindow());
 		}
 	}
 }

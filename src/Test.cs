@@ -687,7 +687,7 @@ namespace TestShow
             // lockButtons sits inside the try, so if the clip cannot be loaded or played the
             // controls stay enabled, while the timers below still run.
             try { System.Media.SoundPlayer p = new System.Media.SoundPlayer(s[c]); p.Play(); lockButtons(); }
-            catch (Exception exep) { String s1 = exep.Message; }
+            catch (Exception) { }
 
             // tmStart shows the talking head after t1 ms and tm the silent head after t2 ms. For
             // clip 1 the head talks from 1600 to 2400 ms.
@@ -727,7 +727,7 @@ namespace TestShow
 
             System.Media.SoundPlayer p;
             try { p = new System.Media.SoundPlayer(s[c]); p.Play(); lockButtons(); }
-            catch (Exception exep) { String s1 = exep.Message; }
+            catch (Exception) { }
 
             tmStart.Interval = t1[c];
             tmStart.Start();
